@@ -12,10 +12,15 @@ namespace Milaren_Slick_Plate_Carriers {
     public sealed class Plugin : StratumPlugin {
         public override void OnSetup(IStageContext<Empty> ctx) {
         }
+        public override IEnumerator OnRuntime(IStageContext<IEnumerator> ctx) {
+            var pipeline = new AssetPipeline<IEnumerator>();
+            LoadItemData(pipeline);
+            LoadLateItemData(pipeline);
+            return pipeline.GetEnumerator();
+        }
 
         internal void LoadItemData(AssetPipeline<IEnumerator> pipeline) {
-            // Registers the "slick" bundle under the "item_data" loader stage; nothing calls this
-            // yet, since OnSetup registers nothing.
+            // Registers the "slick" bundle under the "item_data" loader stage.
             pipeline.AddAsset("h3vr.otherloader", "item_data", "slick");
         }
         internal void LoadLateItemData(AssetPipeline<IEnumerator> pipeline) {
